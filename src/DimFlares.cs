@@ -6,7 +6,7 @@ public class DimFlares : MonoBehaviour
 {
     
     private float distance;//distance from camera
-    private float idx; //resulting intensity for flare
+    private float intensity; //resulting intensity for flare
     private LensFlare flareComponent;
     public float strength = 7f;
 
@@ -19,8 +19,8 @@ public class DimFlares : MonoBehaviour
         distance = Mathf.Clamp(Vector3.Distance(Camera.main.transform.position, transform.position), 1f, 300f);
         // Distance is clamped to at least 1, so brightness stays finite; with strength 7 it runs
         // from 3.5 at 1 unit to about 0.012 at 300.
-        idx = strength / (2 * distance);
-        flareComponent.brightness = idx;
+        intensity = strength / (2 * distance);
+        flareComponent.brightness = intensity;
     }
   
     void SetBrightness() {
@@ -31,8 +31,8 @@ public class DimFlares : MonoBehaviour
         }
         else
         {
-            idx = strength / (2 * distance);
-            this.gameObject.GetComponent<LensFlare>().brightness = idx;
+            intensity = strength / (2 * distance);
+            this.gameObject.GetComponent<LensFlare>().brightness = intensity;
         }
 
   
